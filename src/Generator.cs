@@ -9,7 +9,7 @@ namespace Generator
 			if (args.Length != 3) 
 			{
 				Console.Error.WriteLine("Usage: <url pattern> <lower bound> <upper bound>");
-				Console.Error.WriteLine("Example: \"http://www.test.de/{0:###000.jpg}\" 1 100");
+				Console.Error.WriteLine("Example: \"http://www.test.de/{0:###000}.jpg\" 1 100");
 				return 100;
 			}
 			
@@ -21,8 +21,8 @@ namespace Generator
 			Console.WriteLine ("<html><body>");
 			
 			// If lower exceeds upper the loop never runs, giving an empty page; upper of
-			// Int32.MaxValue would overflow i and loop forever.
-			for (int i = lower; i <= upper; i++) 
+			// Int32.MaxValue no longer overflows i, which is a long.
+			for (long i = lower; i <= upper; i++) 
 			{
 				// The number fills placeholder {0}; with format 000 the value 7 becomes 007.
 				string url = String.Format(pattern, i);
